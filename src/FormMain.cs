@@ -1700,7 +1700,7 @@ namespace 간편_장부
         private void dataGridView_SelectionChanged(object sender, System.EventArgs e)
         {
             Mdb db = new Mdb();
-            long tempCheck = db.validationQuery("SELECT COUNT(*) FROM maeip WHERE ID = " + this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value);
+            long tempCheck = db.validationQuery("SELECT COUNT(*) FROM maeip WHERE ID = " + Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
             long data = Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value);
 
             if (tempCheck > 0 && data > 0)
@@ -1714,7 +1714,7 @@ namespace 간편_장부
                 this.initBuyerTextBox();
             }
 
-            tempCheck = db.validationQuery("SELECT COUNT(*) FROM maechul WHERE ID = " + this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value);
+            tempCheck = db.validationQuery("SELECT COUNT(*) FROM maechul WHERE ID = " + Convert.ToInt64(this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
             data = Convert.ToInt64(this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value);
 
             if (tempCheck > 0 && data > 0)

@@ -1,0 +1,43 @@
+-- Schema of the ledger database. Dates are 'yyyy-MM-dd' text, money and codes are integers.
+CREATE TABLE IF NOT EXISTS total (
+    total_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    maeip_date VARCHAR(10) NOT NULL DEFAULT '',
+    group_name VARCHAR(6) NOT NULL DEFAULT '',
+    pro_name VARCHAR(30) NOT NULL DEFAULT '',
+    pro_code INT NOT NULL DEFAULT 0,
+    maeip_name VARCHAR(16) NOT NULL DEFAULT '',
+    maeip_code INT NOT NULL DEFAULT 0,
+    maeip_cost BIGINT NOT NULL DEFAULT 0,
+    maechul_date VARCHAR(10) NOT NULL DEFAULT '',
+    maechul_name VARCHAR(16) NOT NULL DEFAULT '',
+    maechul_code INT NOT NULL DEFAULT 0,
+    maechul_cost BIGINT NOT NULL DEFAULT 0,
+    maechul_usecost BIGINT NOT NULL DEFAULT 0
+) DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS group_name (
+    name VARCHAR(6) NOT NULL DEFAULT ''
+) DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS maeip (
+    ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    name VARCHAR(16) NOT NULL DEFAULT '',
+    tel VARCHAR(15) NOT NULL DEFAULT '',
+    tel2 VARCHAR(15) NOT NULL DEFAULT '',
+    tel3 VARCHAR(15) NOT NULL DEFAULT '',
+    tel4 VARCHAR(15) NOT NULL DEFAULT '',
+    tel5 VARCHAR(15) NOT NULL DEFAULT '',
+    tel6 VARCHAR(15) NOT NULL DEFAULT '',
+    phone VARCHAR(13) NOT NULL DEFAULT '',
+    address VARCHAR(50) NOT NULL DEFAULT '',
+    memo VARCHAR(40) NOT NULL DEFAULT ''
+) DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE IF NOT EXISTS maechul LIKE maeip;
+
+CREATE TABLE IF NOT EXISTS `user` (
+    id VARCHAR(20) NOT NULL PRIMARY KEY,
+    pass VARCHAR(20) NOT NULL DEFAULT ''
+) DEFAULT CHARSET=utf8mb4;
+
+INSERT IGNORE INTO `user` (id, pass) VALUES ('admin', '1234');
