@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -36,6 +37,11 @@ namespace Tests
         DateTime deadline;
         Exception error;
         bool posted;
+
+        // The form that the last step acted on, the forms shown then, and how deep the tick was.
+        Form acted;
+        List<Form> shown = new List<Form>();
+        int depth;
 
         /// <summary>The text of every MessageBox answered, in order.</summary>
         public readonly List<string> Messages = new List<string>();
@@ -114,6 +120,10 @@ namespace Tests
         {
             // A posted step that has not started yet would see the forms as they were before it.
             if (steps.Count == 0 || error != null || posted) return;
+            // A step that closed its form waits until that form's modal loop has returned (the
+            // tick runs less deep) or a new form has opened.
+            int tickDepth = new StackTrace().FrameCount;
+            if (acted != null && !acted.Visible && shown.Contains(Top()) && tickDepth >= depth) return;
             Tuple<Func<bool>, Action> step = steps.Peek();
             if (!step.Item1())
             {
@@ -124,6 +134,9 @@ namespace Tests
             deadline = DateTime.Now.AddSeconds(20);
             // Run from the message loop, not from the tick: Mono fires no tick while one runs,
             // and a step that opens a modal form stays inside it while the next steps run.
+            acted = Top();
+            shown = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+            depth = tickDepth;
             posted = true;
             Top().BeginInvoke((Action)(() =>
             {
