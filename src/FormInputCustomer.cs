@@ -78,7 +78,7 @@ namespace 간편_장부
 
             this.textBoxName.Text = _newCustomerName;
             // The name is fixed by the caller and cannot be edited here.
-            this.textBoxName.Enabled = false;
+            this.textBoxName.ReadOnly = true;
             this.checkBoxContinue.Hide();
 
             CenterToScreen();

@@ -82,7 +82,7 @@ namespace Tests
               .When<FormInputCustomer>(form =>
               {
                   Assert.Equal("매출처 신규 입력", form.Text);
-                  Assert.False(Ui.Find<TextBox>(form, "textBoxName").Enabled);
+                  Assert.True(Ui.Find<TextBox>(form, "textBoxName").ReadOnly);
                   Ui.Find<TextBox>(form, "textBoxPhone1").Text = "02-222";
                   Ui.Find<Button>(form, "buttonSave").PerformClick();
               })

@@ -132,6 +132,16 @@ namespace Tests
               .When<FormMain>(main =>
               {
                   Assert.Equal(new object[] { today, today, 40000L, 60000L, 5000L }, saved(id));
+                  enter(main, 1, 0);
+              })
+              .When<FormSearchGroup>(group => type(group, "textBoxGroup", "NB")).Answer("Yes").Answer("Yes")
+              // The group leads on to the item, and the item to the seller.
+              .When<FormSearchItem>(item => type(item, "textBoxItem", "Keyboard")).Answer("Yes")
+              .When<FormSearchSeller>(seller => seller.Close())
+              .When<FormMain>(main =>
+              {
+                  Assert.Equal(1, new Mdb().validationQuery("SELECT COUNT(*) FROM total WHERE group_name = 'NB' AND pro_name = 'Keyboard' AND total_id = ?", id));
+                  Assert.Equal(new[] { "Keyboard", "B", "" }, Ui.Column(grid(main), 2));
                   // Enter on the margin moves to the next row's group.
                   enter(main, 9, 0);
               })

@@ -61,16 +61,20 @@ namespace Tests
 
         public Ui When<T>(Action<T> act) where T : Form
         {
-            steps.Enqueue(Tuple.Create<Func<bool>, Action>(() => Top() is T, () => act((T)Top())));
+            return when(form => form is T, form => act((T)form));
+        }
+
+        Ui when(Func<Form, bool> ready, Action<Form> act)
+        {
+            steps.Enqueue(Tuple.Create<Func<bool>, Action>(() => Top() != null && ready(Top()), () => act(Top())));
             return this;
         }
 
         /// <summary>Answers the MessageBox on top with the button of that text ("OK", "Yes", "No").</summary>
         public Ui Answer(string button)
         {
-            return When<Form>(box =>
+            return when(form => form.GetType().Name == "MessageBoxForm", box =>
             {
-                Assert.Equal("MessageBoxForm", box.GetType().Name);
                 Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
                 box.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
             });
@@ -122,8 +126,14 @@ namespace Tests
             if (steps.Count == 0 || error != null || posted) return;
             // A step that closed its form waits until that form's modal loop has returned (the
             // tick runs less deep) or a new form has opened.
-            int tickDepth = new StackTrace().FrameCount;
+            StackTrace stack = new StackTrace();
+            int tickDepth = stack.FrameCount;
             if (acted != null && !acted.Visible && shown.Contains(Top()) && tickDepth >= depth) return;
+            // Mono also runs timers while a form is being shown, before its Load handler has run:
+            // a step waits for a tick from a message loop.
+            StackFrame caller = stack.GetFrames().First(frame => !new[] { typeof(Ui), typeof(System.Windows.Forms.Timer) }.Contains(frame.GetMethod().DeclaringType)
+                && !frame.GetMethod().DeclaringType.Name.StartsWith("XplatUI"));
+            if (caller.GetMethod().Name != "RunLoop") return;
             Tuple<Func<bool>, Action> step = steps.Peek();
             if (!step.Item1())
             {
@@ -141,6 +151,7 @@ namespace Tests
             Top().BeginInvoke((Action)(() =>
             {
                 posted = false;
+                if (error != null) return;
                 try
                 {
                     step.Item2();
