@@ -41,15 +41,15 @@ namespace Tests
             long kim = Ui.Customer("maechul", "Kim");
             long batch = Ui.Customer("maechul", "제품판매일괄");
 
-            ui.When<FormSearchGroup>(group => type(group, "textBoxGroup", "PC")).Answer("Yes")
-              .When<FormSearchItem>(item => type(item, "textBoxItem", "Monitor"))
+            ui.When<FormSearchGroup>(group => type(group, "textBoxName", "PC")).Answer("Yes")
+              .When<FormSearchItem>(item => type(item, "textBoxName", "Monitor"))
               .When<FormSearchSeller>(seller => type(seller, "textBoxName", "Kim"))
               .When<FormInputPrice>(form =>
               {
                   Assert.Equal("판매 금액 수정", form.Text);
                   price(form, "50000");
               })
-              .When<FormSearchGroup>(group => type(group, "textBoxGroup", "구매")).Answer("Yes")
+              .When<FormSearchGroup>(group => type(group, "textBoxName", "구매")).Answer("Yes")
               .When<FormInputPrice>(form => price(form, "30000"))
               .When<FormSearchGroup>(group => group.Close())
               .When<FormMain>(main =>
@@ -134,9 +134,9 @@ namespace Tests
                   Assert.Equal(new object[] { today, today, 40000L, 60000L, 5000L }, saved(id));
                   enter(main, 1, 0);
               })
-              .When<FormSearchGroup>(group => type(group, "textBoxGroup", "NB")).Answer("Yes").Answer("Yes")
+              .When<FormSearchGroup>(group => type(group, "textBoxName", "NB")).Answer("Yes").Answer("Yes")
               // The group leads on to the item, and the item to the seller.
-              .When<FormSearchItem>(item => type(item, "textBoxItem", "Keyboard")).Answer("Yes")
+              .When<FormSearchItem>(item => type(item, "textBoxName", "Keyboard")).Answer("Yes")
               .When<FormSearchSeller>(seller => seller.Close())
               .When<FormMain>(main =>
               {
@@ -147,7 +147,7 @@ namespace Tests
               })
               .When<FormSearchGroup>(group =>
               {
-                  Assert.Equal(1, grid(group.formMain).CurrentCell.RowIndex);
+                  Assert.Equal(1, grid(Application.OpenForms.OfType<FormMain>().Single()).CurrentCell.RowIndex);
                   group.Close();
               })
               .CloseMain();
@@ -170,7 +170,7 @@ namespace Tests
               .When<FormInputPrice>(form => price(form, "")).Answer("OK")
               .When<FormInputPrice>(form => form.Close())
               .When<FormMain>(main => enter(main, 2, 0))
-              .When<FormSearchItem>(item => type(item, "textBoxItem", "B")).Answer("No")
+              .When<FormSearchItem>(item => type(item, "textBoxName", "B")).Answer("No")
               .When<FormMain>(main =>
               {
                   Assert.Equal(new object[] { today, today, 30000L, 50000L, 3000L }, saved(id));

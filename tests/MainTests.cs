@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 간편_장부;
@@ -28,7 +29,7 @@ namespace Tests
             ui.When<FormSearchGroup>(group =>
               {
                   // The group picker opens at once on the input row.
-                  DataGridView mainGrid = grid(group.formMain);
+                  DataGridView mainGrid = grid(Application.OpenForms.OfType<FormMain>().Single());
                   Assert.Equal(mainGrid.Rows.Count - 1, mainGrid.CurrentCell.RowIndex);
                   Assert.Equal(1, mainGrid.CurrentCell.ColumnIndex);
                   group.Close();
