@@ -122,8 +122,19 @@ namespace Tests
 
         void tick(object sender, EventArgs e)
         {
+            if (error != null)
+            {
+                // Forms that the program opens after a failure are closed too.
+                closeAll();
+                return;
+            }
             // A posted step that has not started yet would see the forms as they were before it.
-            if (steps.Count == 0 || error != null || posted) return;
+            if (steps.Count == 0 || posted) return;
+            if (DateTime.Now > deadline)
+            {
+                fail(new TimeoutException("no form for the next step; on top: " + Top()));
+                return;
+            }
             // A step that closed its form waits until that form's modal loop has returned (the
             // tick runs less deep) or a new form has opened.
             StackTrace stack = new StackTrace();
@@ -135,19 +146,15 @@ namespace Tests
                 && !frame.GetMethod().DeclaringType.Name.StartsWith("XplatUI"));
             if (caller.GetMethod().Name != "RunLoop") return;
             Tuple<Func<bool>, Action> step = steps.Peek();
-            if (!step.Item1())
-            {
-                if (DateTime.Now > deadline) fail(new TimeoutException("no form for step; on top: " + Top()));
-                return;
-            }
+            if (!step.Item1()) return;
             steps.Dequeue();
             deadline = DateTime.Now.AddSeconds(20);
-            // Run from the message loop, not from the tick: Mono fires no tick while one runs,
-            // and a step that opens a modal form stays inside it while the next steps run.
             acted = Top();
             shown = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
             depth = tickDepth;
             posted = true;
+            // Run from the message loop, not from the tick: Mono fires no tick while one runs,
+            // and a step that opens a modal form stays inside it while the next steps run.
             Top().BeginInvoke((Action)(() =>
             {
                 posted = false;
@@ -163,11 +170,16 @@ namespace Tests
             }));
         }
 
-        // Closes every form that is open, so that the test returns with the first failure.
         void fail(Exception e)
         {
             if (error == null) error = e;
             steps.Clear();
+            closeAll();
+        }
+
+        // Closes every form that is open, so that the test returns with the first failure.
+        static void closeAll()
+        {
             foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
             {
                 if (form is FormMain) closeMain((FormMain)form);
