@@ -151,7 +151,7 @@ namespace 간편_장부
                 MessageBox.Show("검색 시작일이 검색 종료일보다 늦을 수 없습니다. 다시 설정 해주세요.", "검색기간 오류!");
             }
 
-            zedGraphControl1.GraphPane.Title.Text = "기간 : " + dateTimePickerFrom.Value.ToString("yyyy-MM-dd") + "-" + dateTimePickerTo.Value.ToString("yyyy-MM-dd") + ", 그룹 : " + comboBoxGroup.SelectedItem;
+            zedGraphControl1.GraphPane.Title.Text = "기간 : " + dateTimePickerFrom.Value.ToString("yyyy-MM-dd") + "~" + dateTimePickerTo.Value.ToString("yyyy-MM-dd") + ", 그룹 : " + comboBoxGroup.SelectedItem;
             setGraphSize();
         }
 

@@ -217,6 +217,8 @@ namespace 간편_장부
         {
             Mdb db = new Mdb();
             DataTable selectQueryResult = db.selectQuery("SELECT * FROM group_name ORDER BY name ASC");
+            // A reload keeps the group that the search has selected.
+            object selectedGroup = this.comboBoxGroup.SelectedItem ?? comboBoxGroupItemDefault;
             this.comboBoxGroup.Items.Clear();
             this.comboBoxGroup.BeginUpdate();
             this.comboBoxGroup.Items.Add(comboBoxGroupItemDefault);
@@ -225,7 +227,7 @@ namespace 간편_장부
                 this.comboBoxGroup.Items.Add(selectQueryResult.Rows[i]["name"]);
             }
             this.comboBoxGroup.EndUpdate();
-            this.comboBoxGroup.SelectedIndex = comboBoxGroupDefaultIndex;
+            this.comboBoxGroup.SelectedIndex = Math.Max(comboBoxGroupDefaultIndex, this.comboBoxGroup.Items.IndexOf(selectedGroup));
         }
 
         /// <summary>
@@ -956,8 +958,8 @@ namespace 간편_장부
                     Mdb db = new Mdb();
                     db.updateQuery("UPDATE total SET group_name = '" + escapeQueryValue(this.gridviewGroupString) +
                                     "' WHERE total_id = " + this.dataGridView[columnTotalTableID, this.dataGridView.CurrentCell.RowIndex].Value);
-                    // loadComboBoxGroup rebuilds the search list from group_name and resets it to
-                    // "전  체" (index 0). Any group filter the user had selected is dropped.
+                    // loadComboBoxGroup rebuilds the search list from group_name, keeping the
+                    // group filter that the user had selected.
                     this.loadComboBoxGroup();
                     this.dataGridView.CurrentCell.Value = this.gridviewGroupString;
 
@@ -1483,7 +1485,7 @@ namespace 간편_장부
 
 
         /// <summary>
-        /// The group is stored as an empty string, and the search group list is reloaded and reset.
+        /// The group is stored as an empty string, and the search group list is reloaded.
         /// </summary>
         private void dataGridViewDeleteGroup()
         {
@@ -1699,6 +1701,12 @@ namespace 간편_장부
         /// </summary>
         private void dataGridView_SelectionChanged(object sender, System.EventArgs e)
         {
+            // Rows.Clear raises this with no current cell; the next CurrentCell raises it again.
+            if (this.dataGridView.CurrentCell == null)
+            {
+                return;
+            }
+
             Mdb db = new Mdb();
             long tempCheck = db.validationQuery("SELECT COUNT(*) FROM maeip WHERE ID = " + Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
             long data = Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value);
@@ -2210,7 +2218,7 @@ namespace 간편_장부
             this.labelBuyerMemo.BackColor = System.Drawing.SystemColors.AppWorkspace;
             this.labelBuyerMemo.Font = new System.Drawing.Font("굴림", 10F);
             this.labelBuyerMemo.ForeColor = System.Drawing.Color.Black;
-            this.labelBuyerMemo.Location = new System.Drawing.Point(5, 100);
+            this.labelBuyerMemo.Location = new System.Drawing.Point(5, 125);
             this.labelBuyerMemo.Name = "labelBuyerMemo";
             this.labelBuyerMemo.Size = new System.Drawing.Size(85, 23);
             this.labelBuyerMemo.TabIndex = 73;
@@ -2295,7 +2303,7 @@ namespace 간편_장부
             this.labelAddress.BackColor = System.Drawing.SystemColors.AppWorkspace;
             this.labelAddress.Font = new System.Drawing.Font("굴림", 10F);
             this.labelAddress.ForeColor = System.Drawing.Color.Black;
-            this.labelAddress.Location = new System.Drawing.Point(5, 125);
+            this.labelAddress.Location = new System.Drawing.Point(5, 100);
             this.labelAddress.Name = "labelAddress";
             this.labelAddress.Size = new System.Drawing.Size(85, 23);
             this.labelAddress.TabIndex = 72;
