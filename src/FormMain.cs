@@ -247,8 +247,8 @@ namespace 간편_장부
 
         /// <summary>
         /// Unlike the other loaders it does not clear first, so it must run only once or every
-        /// entry appears twice. The item order must match the SelectedIndex values 1–4 used by the
-        /// search.
+        /// entry appears twice. The item order must match the customerInfo* SelectedIndex values
+        /// used by the search.
         /// </summary>
         private void loadComboBoxCustomerInfo()
         {
@@ -334,7 +334,7 @@ namespace 간편_장부
             }
             else
             {
-                lastDate = this.dataGridView[0, this.dataGridView.RowCount - 1].Value.ToString();
+                lastDate = this.dataGridView[columnBuyDate, this.dataGridView.RowCount - 1].Value.ToString();
                 lastDate2 = lastDate;
             }
 
@@ -509,21 +509,21 @@ namespace 간편_장부
         /// </summary>
         private void comboBoxCustomerInfo_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if (this.comboBoxCustomerInfo.SelectedIndex == 0)
+            if (this.comboBoxCustomerInfo.SelectedIndex == customerInfoTotal)
             {
                 this.textBoxCustomerInfo.Enabled = false;
             }
-            else if (this.comboBoxCustomerInfo.SelectedIndex == 1 || this.comboBoxCustomerInfo.SelectedIndex == 2)
+            else if (this.comboBoxCustomerInfo.SelectedIndex == customerInfoSeller || this.comboBoxCustomerInfo.SelectedIndex == customerInfoBuyer)
             {
                 this.textBoxCustomerInfo.MaxLength = 16;
                 this.textBoxCustomerInfo.Enabled = true;
             }
-            else if (this.comboBoxCustomerInfo.SelectedIndex == 3)
+            else if (this.comboBoxCustomerInfo.SelectedIndex == customerInfoPhone)
             {
                 this.textBoxCustomerInfo.MaxLength = 15;
                 this.textBoxCustomerInfo.Enabled = true;
             }
-            else if (this.comboBoxCustomerInfo.SelectedIndex == 4)
+            else if (this.comboBoxCustomerInfo.SelectedIndex == customerInfoMemo)
             {
                 this.textBoxCustomerInfo.MaxLength = 40;
                 this.textBoxCustomerInfo.Enabled = true;
@@ -572,19 +572,19 @@ namespace 간편_장부
 
             if (this.textBoxCustomerInfo.Text.Length > 0)
             {
-                if (this.comboBoxCustomerInfo.SelectedIndex == 1)
+                if (this.comboBoxCustomerInfo.SelectedIndex == customerInfoSeller)
                 {
                     // "%%" is two wildcards in a row, which match the same as a single "%". The
                     // name filter only applies when the text box is not empty.
                     this.searchQuery += "WHERE maechul_name LIKE '%%" + escapeQueryValue(this.textBoxCustomerInfo.Text) + "%%' ";
                     this.searchQueryCheck = 1;
                 }
-                else if (this.comboBoxCustomerInfo.SelectedIndex == 2)
+                else if (this.comboBoxCustomerInfo.SelectedIndex == customerInfoBuyer)
                 {
                     this.searchQuery += "WHERE maeip_name LIKE '%%" + escapeQueryValue(this.textBoxCustomerInfo.Text) + "%%' ";
                     this.searchQueryCheck = 1;
                 }
-                else if (this.comboBoxCustomerInfo.SelectedIndex == 3)
+                else if (this.comboBoxCustomerInfo.SelectedIndex == customerInfoPhone)
                 {
                     // Joins the seller table and matches the text against any of its seven phone
                     // columns.
@@ -597,7 +597,7 @@ namespace 간편_장부
                         + " OR m.phone LIKE '%%" + escapeQueryValue(this.textBoxCustomerInfo.Text) + "%%') ";
                     this.searchQueryCheck = 1;
                 }
-                else if (this.comboBoxCustomerInfo.SelectedIndex == 4)
+                else if (this.comboBoxCustomerInfo.SelectedIndex == customerInfoMemo)
                 {
                     this.searchQuery += ", maechul WHERE total.maechul_code = maechul.ID AND memo LIKE '%%" + escapeQueryValue(this.textBoxCustomerInfo.Text) + "%%' ";
                     this.searchQueryCheck = 1;
@@ -646,7 +646,7 @@ namespace 간편_장부
 
         private void getSearchQueryGroup()
         {
-            if (this.comboBoxGroup.SelectedIndex > 0)
+            if (this.comboBoxGroup.SelectedIndex > comboBoxGroupDefaultIndex)
             {
                 if (this.searchQueryCheck == 0)
                 {
@@ -662,7 +662,7 @@ namespace 간편_장부
 
         private void getSearchQuerySaleState()
         {
-            if (this.comboBoxState.SelectedIndex == 1)
+            if (this.comboBoxState.SelectedIndex == saleStateSale)
             {
                 if (this.searchQueryCheck == 0)
                 {
@@ -674,7 +674,7 @@ namespace 간편_장부
                 }
                 this.searchQueryCheck++;
             }
-            else if (this.comboBoxState.SelectedIndex == 2)
+            else if (this.comboBoxState.SelectedIndex == saleStateUnsold)
             {
                 if (this.searchQueryCheck == 0)
                 {
@@ -742,8 +742,8 @@ namespace 간편_장부
         }
 
         /// <summary>
-        /// Sorting can move the blank input row away from the bottom. A row whose item cell (column
-        /// 2) is empty is taken to be that unsaved row. It is removed and a fresh one is appended,
+        /// Sorting can move the blank input row away from the bottom. A row whose item cell
+        /// (columnItem) is empty is taken to be that unsaved row. It is removed and a fresh one is appended,
         /// so the last row is again the input row. If the cursor was on the removed row, it moves
         /// to the new last row in the same column.
         /// </summary>
@@ -754,7 +754,7 @@ namespace 간편_장부
 
             for (int i = 0; i < this.dataGridView.RowCount; i++ )
             {
-                if (this.dataGridView[2, i].Value.ToString().Length == 0)
+                if (this.dataGridView[columnItem, i].Value.ToString().Length == 0)
                 {
                     if (this.dataGridView.CurrentCell.RowIndex == i)
                     {
@@ -908,7 +908,7 @@ namespace 간편_장부
                     DialogResult dialogResult = DialogResult.None;
 
                     dialogResult = dialogResult = MessageBox.Show("선택된 전표에 기록된 매입 및 매출 일자를 수정하시겠습니까?" +
-                    "\n이전 매입 일자 : " + this.dataGridView[0, this.dataGridView.CurrentCell.RowIndex].Value + " 입니다." +
+                    "\n이전 매입 일자 : " + this.dataGridView[columnBuyDate, this.dataGridView.CurrentCell.RowIndex].Value + " 입니다." +
                     "\n이전 매출 일자 : " + this.dataGridView.CurrentCell.Value + "입니다.",
                                         "알림창",
                                         MessageBoxButtons.YesNo
@@ -983,8 +983,8 @@ namespace 간편_장부
 
 
         /// <summary>
-        /// Fills in a fixed item name (gridviewItemString) and seller name (column 6 =
-        /// columnSeller) for known group names. The case labels must match the stored group names
+        /// Fills in a fixed item name (gridviewItemString) and seller name (columnSeller) for
+        /// known group names. The case labels must match the stored group names
         /// exactly, including the leading space in " A/S". Returns false for any other group, and
         /// the normal item picker then runs.
         /// </summary>
@@ -996,55 +996,55 @@ namespace 간편_장부
             {
                 case "구매":
                     this.gridviewItemString = "제품판매";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "제품판매일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "제품판매일괄";
                     break;
                 case "서버":
                     this.gridviewItemString = "관리비";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "서버일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "서버일괄";
                     break;
                 case "업글":
                     this.gridviewItemString = "업글일괄";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "업글일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "업글일괄";
                     break;
                 case "전자":
                     this.gridviewItemString = "전자충전";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "전자일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "전자일괄";
                     break;
                 case "전환":
                     this.gridviewItemString = "전환일괄";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "전환일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "전환일괄";
                     break;
                 case "추가":
                     this.gridviewItemString = "추가일괄";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "추가일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "추가일괄";
                     break;
                 case "텍스":
                     this.gridviewItemString = "이지텍스판매";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "이지텍스일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "이지텍스일괄";
                     break;
                 case " A/S":
                     this.gridviewItemString = "as비용";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "as일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "as일괄";
                     break;
                 case "용지":
                     this.gridviewItemString = "용지";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "용지일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "용지일괄";
                     break;
                 case "딜러":
                     this.gridviewItemString = "딜러판매";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "딜러일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "딜러일괄";
                     break;
                 case "옵션":
                     this.gridviewItemString = "옵션추가";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "옵션추가";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "옵션추가";
                     break;
                 case "장비":
                     this.gridviewItemString = "장비판매";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "장비일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "장비일괄";
                     break;
                 case "백업":
                     this.gridviewItemString = "서버백업";
-                    this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value = "백업일괄";
+                    this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value = "백업일괄";
                     break;
                 default:
                     macroCheck = false;
@@ -1059,17 +1059,17 @@ namespace 간편_장부
 
 
         /// <summary>
-        /// Looks up the seller ID by the name the macro put in column 6. If the name is found with
+        /// Looks up the seller ID by the name the macro put in columnSeller. If the name is found with
         /// an ID above 0, the ID of the first match is stored in columnSellerTableID. Otherwise the
         /// cell keeps its previous value, which is 0 on a new row.
         /// </summary>
         private void SellerTableCheck()
         {
             Mdb db = new Mdb();
-            long temp = db.validationQuery("SELECT COUNT(*) FROM maechul WHERE name = '" + this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value + "'");
+            long temp = db.validationQuery("SELECT COUNT(*) FROM maechul WHERE name = '" + this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value + "'");
             if (temp > 0)
             {
-                DataTable selectQueryResult = db.selectQuery("SELECT ID FROM maechul WHERE name = '" + this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value + "'");
+                DataTable selectQueryResult = db.selectQuery("SELECT ID FROM maechul WHERE name = '" + this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value + "'");
                 if (Convert.ToInt64(selectQueryResult.Rows[0][0].ToString()) > 0)
                 {
                     this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value = selectQueryResult.Rows[0][0].ToString();
@@ -1096,7 +1096,7 @@ namespace 간편_장부
                 if (this.dataGridView[columnItem, this.dataGridView.CurrentCell.RowIndex].Value.ToString().Length > 0 && macroCheck == false)
                 {
                     dialogResult = MessageBox.Show("선택된 전표에 기록된 품목명을 수정하시겠습니까?" +
-                    "이전 데이터 : " + this.dataGridView[2, this.dataGridView.CurrentCell.RowIndex].Value + "입니다",
+                    "이전 데이터 : " + this.dataGridView[columnItem, this.dataGridView.CurrentCell.RowIndex].Value + "입니다",
                     "알림창",
                     MessageBoxButtons.YesNo);
                 }
@@ -1105,16 +1105,16 @@ namespace 간편_장부
                 {
                     Mdb db = new Mdb();
                     // On the input row the entry does not exist in the table yet, so it is
-                    // INSERTed. The dates (columns 0 and 5), the group and the seller entered so
+                    // INSERTed. The dates (columnBuyDate and columnSaleDate), the group and the seller entered so
                     // far on this row are taken from the grid cells.
                     if (this.dataGridView.CurrentCell.RowIndex == this.dataGridView.RowCount - 1)
                     {
                         db.updateQuery("INSERT INTO total ([maeip_date],[group_name],[pro_name],[maechul_date],[maechul_name],[maechul_code]) VALUES ('"
-                                        + this.dataGridView[0, this.dataGridView.CurrentCell.RowIndex].Value + "','"
-                                        + escapeQueryValue(Convert.ToString(this.dataGridView[1, this.dataGridView.CurrentCell.RowIndex].Value)) + "','"
+                                        + this.dataGridView[columnBuyDate, this.dataGridView.CurrentCell.RowIndex].Value + "','"
+                                        + escapeQueryValue(Convert.ToString(this.dataGridView[columnGroup, this.dataGridView.CurrentCell.RowIndex].Value)) + "','"
                                         + escapeQueryValue(this.gridviewItemString) + "','"
-                                        + this.dataGridView[5, this.dataGridView.CurrentCell.RowIndex].Value + "','"
-                                        + escapeQueryValue(Convert.ToString(this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value)) + "',"
+                                        + this.dataGridView[columnSaleDate, this.dataGridView.CurrentCell.RowIndex].Value + "','"
+                                        + escapeQueryValue(Convert.ToString(this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value)) + "',"
                                         + this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value + ")");
 
 
@@ -1132,7 +1132,7 @@ namespace 간편_장부
                         // Also rewrites maechul_name and maechul_code from the grid, so a group
                         // macro applied to a saved row changes its seller as well.
                         db.updateQuery("UPDATE total SET pro_name = '" + escapeQueryValue(this.gridviewItemString) +
-                                        "', maechul_name = '" + escapeQueryValue(Convert.ToString(this.dataGridView[6, this.dataGridView.CurrentCell.RowIndex].Value)) +
+                                        "', maechul_name = '" + escapeQueryValue(Convert.ToString(this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value)) +
                                         "', maechul_code = " + this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value +
                                         " WHERE total_id = " + this.dataGridView[columnTotalTableID, this.dataGridView.CurrentCell.RowIndex].Value);
                     }
