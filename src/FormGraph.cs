@@ -46,8 +46,8 @@ namespace 간편_장부
             // Setting the pickers above already fired their ValueChanged handlers while the combo
             // box was still empty, so the title is rebuilt here once the group list has loaded.
             zedGraphControl1.GraphPane.Title.Text = "기간 : " + dateTimePickerFrom.Value.ToString("yyyy-MM-dd") + "~" + dateTimePickerTo.Value.ToString("yyyy-MM-dd") + ", 그룹 : " + comboBoxGroup.SelectedItem;
-            ((ZedGraph.Label)zedGraphControl1.GraphPane.XAxis.Title).Text = "일별";
-            ((ZedGraph.Label)zedGraphControl1.GraphPane.YAxis.Title).Text = "금액 (원)";
+            zedGraphControl1.GraphPane.XAxis.Title.Text = "일별";
+            zedGraphControl1.GraphPane.YAxis.Title.Text = "금액 (원)";
             
             setGraphSize();
 
@@ -67,10 +67,8 @@ namespace 간편_장부
         private void loadComboBoxGroup()
         {
             Mdb mdb = new Mdb();
-            DataTable groupTable = new DataTable();
-
             // group_name 테이블의 데이터를 불러옴...
-            groupTable = mdb.selectQuery("SELECT name FROM group_name ORDER BY name ASC");
+            DataTable groupTable = mdb.selectQuery("SELECT name FROM group_name ORDER BY name ASC");
 
             // ComboBox의 목록을 구성함...
             comboBoxGroup.BeginUpdate();
@@ -100,42 +98,42 @@ namespace 간편_장부
         private void radioButtonDay_CheckedChanged(object sender, EventArgs e)
         {
             radioButtonCondition = conditionDay;
-            ((ZedGraph.Label)zedGraphControl1.GraphPane.XAxis.Title).Text = radioButtonDay.Text;
+            zedGraphControl1.GraphPane.XAxis.Title.Text = radioButtonDay.Text;
             setGraphSize();
         }
 
         private void radioButtonMonth_CheckedChanged(object sender, EventArgs e)
         {
             radioButtonCondition = conditionMonth;
-            ((ZedGraph.Label)zedGraphControl1.GraphPane.XAxis.Title).Text = radioButtonMonth.Text;
+            zedGraphControl1.GraphPane.XAxis.Title.Text = radioButtonMonth.Text;
             setGraphSize();
         }
 
         private void radioButtonYear_CheckedChanged(object sender, EventArgs e)
         {
             radioButtonCondition = conditionYear;
-            ((ZedGraph.Label)zedGraphControl1.GraphPane.XAxis.Title).Text = radioButtonYear.Text;
+            zedGraphControl1.GraphPane.XAxis.Title.Text = radioButtonYear.Text;
             setGraphSize();
         }
 
         private void radioButtonItem_CheckedChanged(object sender, EventArgs e)
         {
             radioButtonCondition = conditionItem;
-            ((ZedGraph.Label)zedGraphControl1.GraphPane.XAxis.Title).Text = radioButtonItem.Text;
+            zedGraphControl1.GraphPane.XAxis.Title.Text = radioButtonItem.Text;
             setGraphSize();
         }
 
         private void radioButtonGroup_CheckedChanged(object sender, EventArgs e)
         {
             radioButtonCondition = conditionGroup;
-            ((ZedGraph.Label)zedGraphControl1.GraphPane.XAxis.Title).Text = radioButtonGroup.Text;
+            zedGraphControl1.GraphPane.XAxis.Title.Text = radioButtonGroup.Text;
             setGraphSize();
         }
 
         private void radioButtonBuyer_CheckedChanged(object sender, EventArgs e)
         {
             radioButtonCondition = conditionBuyer;
-            ((ZedGraph.Label)zedGraphControl1.GraphPane.XAxis.Title).Text = radioButtonBuyer.Text;
+            zedGraphControl1.GraphPane.XAxis.Title.Text = radioButtonBuyer.Text;
             setGraphSize();
         }
 

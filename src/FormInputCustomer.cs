@@ -339,9 +339,7 @@ namespace 간편_장부
                     // newCustomerName is null from the first constructor, so the name field is
                     // cleared too. The checkbox is hidden in the other two constructors, so this
                     // path only runs from the first one.
-                    object sendDummy = new object();
-                    EventArgs eDummy = new EventArgs();
-                    FormInputCustomer_Load(sendDummy, eDummy);
+                    FormInputCustomer_Load(this, EventArgs.Empty);
                 }
                 else
                 {

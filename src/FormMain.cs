@@ -303,16 +303,16 @@ namespace 간편_장부
                         "",
                         "",
                         "",
-                        Convert.ToInt64(0),
+                        0L,
                         DateTime.Today.ToString("yyyy-MM-dd"),
                         "",
-                        Convert.ToInt64(0),
-                        Convert.ToInt64(0),
-                        Convert.ToInt64(0),
-                        Convert.ToInt64(0),
-                        Convert.ToInt64(0),
-                        Convert.ToInt64(0),
-                        Convert.ToInt64(0)
+                        0L,
+                        0L,
+                        0L,
+                        0L,
+                        0L,
+                        0L,
+                        0L
                         );
 
             // Puts the cursor on the group cell of the blank input row, which is where entry of a
@@ -325,17 +325,14 @@ namespace 간편_장부
             // With an empty grid both dates are today. Otherwise both copy the purchase date of
             // the last row.
             string lastDate;
-            string lastDate2;
 
             if (this.dataGridView.RowCount == 0)
             {
                 lastDate = DateTime.Today.ToString("yyyy-MM-dd");
-                lastDate2 = lastDate;
             }
             else
             {
                 lastDate = this.dataGridView[columnBuyDate, this.dataGridView.RowCount - 1].Value.ToString();
-                lastDate2 = lastDate;
             }
 
             this.dataGridView.Rows.Add(
@@ -343,16 +340,16 @@ namespace 간편_장부
                 "",
                 "",
                 "",
-                Convert.ToInt64(0),
-                lastDate2,
+                0L,
+                lastDate,
                 "",
-                Convert.ToInt64(0),
-                Convert.ToInt64(0),
-                Convert.ToInt64(0),
-                Convert.ToInt64(0),
-                Convert.ToInt64(0),
-                Convert.ToInt64(0),
-                Convert.ToInt64(0)
+                0L,
+                0L,
+                0L,
+                0L,
+                0L,
+                0L,
+                0L
                 );
         }
 
@@ -414,16 +411,16 @@ namespace 간편_장부
         #region 상단 버튼 이벤트
         private void buttonSetPasswod_Click(object sender, System.EventArgs e)
         {
-            FormPassword FormPassword = new FormPassword(this);
+            new FormPassword(this);
         }
 
         private void buttonGraph_Click(object sender, System.EventArgs e)
         {
-            FormGraph FormGraph = new FormGraph();
+            new FormGraph();
         }
         private void buttonExit_Click(object sender, System.EventArgs e)
         {
-            FormExit FormExit = new FormExit(this);
+            new FormExit(this);
         }
         #endregion
 
@@ -855,9 +852,9 @@ namespace 간편_장부
         /// </summary>
         private void dataGridViewInputPurchaseDate()
         {
-            FormInputDate FormInputDate = new FormInputDate();
+            FormInputDate formInputDate = new FormInputDate();
 
-            if (FormInputDate.updateCheck)
+            if (formInputDate.updateCheck)
             {
                 DialogResult dialogResult = DialogResult.None;
 
@@ -874,11 +871,11 @@ namespace 간편_장부
                 if ((dialogResult == DialogResult.Yes) || (this.dataGridView.CurrentCell.RowIndex == this.dataGridView.Rows.Count - 1))
                 {
                     Mdb db = new Mdb();
-                    db.updateQuery("UPDATE total SET maeip_date = '" + FormInputDate.newDate +
-                                    "', maechul_date = '" + FormInputDate.newDate +
+                    db.updateQuery("UPDATE total SET maeip_date = '" + formInputDate.newDate +
+                                    "', maechul_date = '" + formInputDate.newDate +
                                     "' WHERE total_id = " + this.dataGridView[columnTotalTableID, this.dataGridView.CurrentCell.RowIndex].Value);
-                    this.dataGridView.CurrentCell.Value = FormInputDate.newDate;
-                    this.dataGridView[columnSaleDate, this.dataGridView.CurrentCell.RowIndex].Value = FormInputDate.newDate;
+                    this.dataGridView.CurrentCell.Value = formInputDate.newDate;
+                    this.dataGridView[columnSaleDate, this.dataGridView.CurrentCell.RowIndex].Value = formInputDate.newDate;
 
                     this.dataGridView.CurrentCell = this.dataGridView[columnGroup, this.dataGridView.CurrentCell.RowIndex];
                     this.dataGridViewInputGroup();
@@ -901,13 +898,11 @@ namespace 간편_장부
             }
             else
             {
-                FormInputDate FormInputDate = new FormInputDate();
+                FormInputDate formInputDate = new FormInputDate();
 
-                if (FormInputDate.updateCheck)
+                if (formInputDate.updateCheck)
                 {
-                    DialogResult dialogResult = DialogResult.None;
-
-                    dialogResult = dialogResult = MessageBox.Show("선택된 전표에 기록된 매입 및 매출 일자를 수정하시겠습니까?" +
+                    DialogResult dialogResult = MessageBox.Show("선택된 전표에 기록된 매입 및 매출 일자를 수정하시겠습니까?" +
                     "\n이전 매입 일자 : " + this.dataGridView[columnBuyDate, this.dataGridView.CurrentCell.RowIndex].Value + " 입니다." +
                     "\n이전 매출 일자 : " + this.dataGridView.CurrentCell.Value + "입니다.",
                                         "알림창",
@@ -917,11 +912,11 @@ namespace 간편_장부
                     if (dialogResult == DialogResult.Yes)
                     {
                         Mdb db = new Mdb();
-                        db.updateQuery("UPDATE total SET maechul_date = '" + FormInputDate.newDate +
-                                        "', maeip_date = '" + FormInputDate.newDate +
+                        db.updateQuery("UPDATE total SET maechul_date = '" + formInputDate.newDate +
+                                        "', maeip_date = '" + formInputDate.newDate +
                                         "' WHERE total_id = " + this.dataGridView[columnTotalTableID, this.dataGridView.CurrentCell.RowIndex].Value);
-                        this.dataGridView.CurrentCell.Value = FormInputDate.newDate;
-                        this.dataGridView[columnBuyDate, this.dataGridView.CurrentCell.RowIndex].Value = FormInputDate.newDate;
+                        this.dataGridView.CurrentCell.Value = formInputDate.newDate;
+                        this.dataGridView[columnBuyDate, this.dataGridView.CurrentCell.RowIndex].Value = formInputDate.newDate;
 
                         this.dataGridView.CurrentCell = this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex];
                         this.dataGridViewInputSeller();
@@ -940,7 +935,7 @@ namespace 간편_장부
         /// </summary>
         private void dataGridViewInputGroup()
         {
-            FormSearchGroup FormSearchGroup = new FormSearchGroup(this);
+            new FormSearchGroup(this);
             DialogResult dialogResult = DialogResult.None;
 
             if (this.gridviewGroupString != null)
@@ -1086,7 +1081,7 @@ namespace 간편_장부
         {
             if (macroCheck == false)
             {
-                FormSearchItem FormSearchItem = new FormSearchItem(this, this.dataGridView[columnGroup, this.dataGridView.CurrentCell.RowIndex].Value.ToString());
+                new FormSearchItem(this, this.dataGridView[columnGroup, this.dataGridView.CurrentCell.RowIndex].Value.ToString());
             }
 
             if (this.gridviewItemString != null)
@@ -1170,7 +1165,7 @@ namespace 간편_장부
             }
             else
             {
-                FormSearchBuyer FormSearchBuyer = new FormSearchBuyer(this);
+                new FormSearchBuyer(this);
 
                 if (this.gridviewBuyerString != null)
                 {
@@ -1218,7 +1213,7 @@ namespace 간편_장부
             }
             else
             {
-                FormSearchSeller FormSearchSeller = new FormSearchSeller(this);
+                new FormSearchSeller(this);
 
                 if (this.gridviewSellerString != null)
                 {
@@ -1268,9 +1263,9 @@ namespace 간편_장부
             {
                 // The dialog starts from the current price. updateCheck is true only when a new
                 // price was confirmed.
-                FormInputPrice FormInputPrice = new FormInputPrice("매입 금액 수정", Convert.ToInt64(this.dataGridView.CurrentCell.Value));
+                FormInputPrice formInputPrice = new FormInputPrice("매입 금액 수정", Convert.ToInt64(this.dataGridView.CurrentCell.Value));
 
-                if (FormInputPrice.updateCheck)
+                if (formInputPrice.updateCheck)
                 {
                     DialogResult dialogResult = DialogResult.None;
                     if (Convert.ToInt64(this.dataGridView.CurrentCell.Value) != 0)
@@ -1284,21 +1279,21 @@ namespace 간편_장부
                     if ((dialogResult == DialogResult.Yes) || (Convert.ToInt64(this.dataGridView.CurrentCell.Value) == 0))
                     {
                         Mdb db = new Mdb();
-                        db.updateQuery("UPDATE total SET maeip_cost = '" + FormInputPrice.newPrice +
+                        db.updateQuery("UPDATE total SET maeip_cost = '" + formInputPrice.newPrice +
                                         "' WHERE total_id = " + this.dataGridView[columnTotalTableID, this.dataGridView.CurrentCell.RowIndex].Value);
 
                         this.dataGridViewTotal[columnBuyPrice, 0].Value = Convert.ToInt64(this.dataGridViewTotal[columnBuyPrice, 0].Value) -
                                                                                             Convert.ToInt64(this.dataGridView[columnBuyPrice, this.dataGridView.CurrentCell.RowIndex].Value) +
-                                                                                            FormInputPrice.newPrice;                                                                                
+                                                                                            formInputPrice.newPrice;                                                                                
 
                         this.dataGridViewTotal[columnMargin, 0].Value = Convert.ToInt64(this.dataGridViewTotal[columnMargin, 0].Value) +
                                                                                     Convert.ToInt64(this.dataGridView.CurrentCell.Value) -
-                                                                                    FormInputPrice.newPrice;
+                                                                                    formInputPrice.newPrice;
 
                         this.dataGridView[columnMargin, this.dataGridView.CurrentCell.RowIndex].Value = Convert.ToInt64(this.dataGridView[columnSalePrice, this.dataGridView.CurrentCell.RowIndex].Value) - 
-                                                                                                        FormInputPrice.newPrice -
+                                                                                                        formInputPrice.newPrice -
                                                                                                         Convert.ToInt64(this.dataGridView[columnSaleExpense, this.dataGridView.CurrentCell.RowIndex].Value);
-                        this.dataGridView.CurrentCell.Value = FormInputPrice.newPrice;
+                        this.dataGridView.CurrentCell.Value = formInputPrice.newPrice;
 
                         this.dataGridView.CurrentCell = this.dataGridView[columnSalePrice, this.dataGridView.CurrentCell.RowIndex];
                         this.dataGridViewInputSalePrice();
@@ -1321,9 +1316,9 @@ namespace 간편_장부
             }
             else
             {
-                FormInputPrice FormInputPrice = new FormInputPrice("판매 금액 수정", Convert.ToInt64(this.dataGridView.CurrentCell.Value));
+                FormInputPrice formInputPrice = new FormInputPrice("판매 금액 수정", Convert.ToInt64(this.dataGridView.CurrentCell.Value));
 
-                if (FormInputPrice.updateCheck)
+                if (formInputPrice.updateCheck)
                 {
                     DialogResult dialogResult = DialogResult.None;
                     if (Convert.ToInt64(this.dataGridView.CurrentCell.Value) != 0)
@@ -1337,26 +1332,26 @@ namespace 간편_장부
                     if ((dialogResult == DialogResult.Yes) || (Convert.ToInt64(this.dataGridView.CurrentCell.Value) == 0))
                     {
                         Mdb db = new Mdb();
-                        db.updateQuery("UPDATE total SET maechul_cost = '" + FormInputPrice.newPrice +
+                        db.updateQuery("UPDATE total SET maechul_cost = '" + formInputPrice.newPrice +
                                         "' WHERE total_id = " + this.dataGridView[columnTotalTableID, this.dataGridView.CurrentCell.RowIndex].Value);
 
                         this.dataGridViewTotal[columnSalePrice, 0].Value = Convert.ToInt64(this.dataGridViewTotal[columnSalePrice, 0].Value) -
                                                                                             Convert.ToInt64(this.dataGridView.CurrentCell.Value) +
-                                                                                            FormInputPrice.newPrice;
+                                                                                            formInputPrice.newPrice;
 
                         // Total margin loses the row's old margin and gains the new one. Example:
                         // buy 30,000, expense 3,000, sale 50,000 → 60,000. The old margin of
                         // 17,000 becomes 27,000, so the total rises by 10,000.
                         this.dataGridViewTotal[columnMargin, 0].Value = Convert.ToInt64(this.dataGridViewTotal[columnMargin, 0].Value) -
                                                                                 Convert.ToInt64(this.dataGridView[columnMargin, this.dataGridView.CurrentCell.RowIndex].Value) +
-                                                                                FormInputPrice.newPrice -
+                                                                                formInputPrice.newPrice -
                                                                                 Convert.ToInt64(this.dataGridView[columnBuyPrice, this.dataGridView.CurrentCell.RowIndex].Value) -
                                                                                 Convert.ToInt64(this.dataGridView[columnSaleExpense, this.dataGridView.CurrentCell.RowIndex].Value);
 
-                        this.dataGridView[columnMargin, this.dataGridView.CurrentCell.RowIndex].Value = FormInputPrice.newPrice -
+                        this.dataGridView[columnMargin, this.dataGridView.CurrentCell.RowIndex].Value = formInputPrice.newPrice -
                                                                                                                         Convert.ToInt64(this.dataGridView[columnBuyPrice, this.dataGridView.CurrentCell.RowIndex].Value) -
                                                                                                                         Convert.ToInt64(this.dataGridView[columnSaleExpense, this.dataGridView.CurrentCell.RowIndex].Value);
-                        this.dataGridView.CurrentCell.Value = FormInputPrice.newPrice;
+                        this.dataGridView.CurrentCell.Value = formInputPrice.newPrice;
 
                         // The entry check at the top means the current row is not the last one, so
                         // a next row exists to continue into.
@@ -1384,9 +1379,9 @@ namespace 간편_장부
             }
             else
             {
-                FormInputPrice FormInputPrice = new FormInputPrice("판매 경비 수정", Convert.ToInt64(this.dataGridView.CurrentCell.Value));
+                FormInputPrice formInputPrice = new FormInputPrice("판매 경비 수정", Convert.ToInt64(this.dataGridView.CurrentCell.Value));
 
-                if (FormInputPrice.updateCheck)
+                if (formInputPrice.updateCheck)
                 {
                     DialogResult dialogResult = DialogResult.None;
                     if (Convert.ToInt64(this.dataGridView.CurrentCell.Value) != 0)
@@ -1400,23 +1395,23 @@ namespace 간편_장부
                     if ((dialogResult == DialogResult.Yes) || (Convert.ToInt64(this.dataGridView.CurrentCell.Value) == 0))
                     {
                         Mdb db = new Mdb();
-                        db.updateQuery("UPDATE total SET maechul_usecost = '" + FormInputPrice.newPrice +
+                        db.updateQuery("UPDATE total SET maechul_usecost = '" + formInputPrice.newPrice +
                                         "' WHERE total_id = " + this.dataGridView[columnTotalTableID, this.dataGridView.CurrentCell.RowIndex].Value);
 
                         this.dataGridViewTotal[columnSaleExpense, 0].Value = Convert.ToInt64(this.dataGridViewTotal[columnSaleExpense, 0].Value) -
                                                                                             Convert.ToInt64(this.dataGridView.CurrentCell.Value) +
-                                                                                            FormInputPrice.newPrice;
+                                                                                            formInputPrice.newPrice;
                         // Example: expense 3,000 → 5,000, sale 50,000, buy 30,000. Total expense
                         // rises by 2,000, total margin falls by 2,000, and the row margin becomes
                         // 15,000.
                         this.dataGridViewTotal[columnMargin, 0].Value = Convert.ToInt64(this.dataGridViewTotal[columnMargin, 0].Value) +
                                                                                 Convert.ToInt64(this.dataGridView.CurrentCell.Value) -
-                                                                                FormInputPrice.newPrice;
+                                                                                formInputPrice.newPrice;
 
                         this.dataGridView[columnMargin, this.dataGridView.CurrentCell.RowIndex].Value = Convert.ToInt64(this.dataGridView[columnSalePrice, this.dataGridView.CurrentCell.RowIndex].Value) -
                                                                                                         Convert.ToInt64(this.dataGridView[columnBuyPrice, this.dataGridView.CurrentCell.RowIndex].Value) -
-                                                                                                        FormInputPrice.newPrice;
-                        this.dataGridView.CurrentCell.Value = FormInputPrice.newPrice;
+                                                                                                        formInputPrice.newPrice;
+                        this.dataGridView.CurrentCell.Value = formInputPrice.newPrice;
 
                         if (this.dataGridView.CurrentCell.RowIndex != this.dataGridView.RowCount - 1)
                         {
@@ -1520,7 +1515,7 @@ namespace 간편_장부
                 Mdb db = new Mdb();
                 db.updateQuery("UPDATE total SET maeip_name = '', maeip_code = 0 WHERE total_id = " + this.dataGridView[columnTotalTableID, this.dataGridView.CurrentCell.RowIndex].Value);
 
-                this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value = Convert.ToInt64(0);
+                this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value = 0L;
                 this.dataGridView.CurrentCell.Value = "";
             }
         }
@@ -1538,7 +1533,7 @@ namespace 간편_장부
                 Mdb db = new Mdb();
                 db.updateQuery("UPDATE total SET maechul_name = '', maechul_code = 0 WHERE total_id = " + this.dataGridView[columnTotalTableID, this.dataGridView.CurrentCell.RowIndex].Value);
 
-                this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value = Convert.ToInt64(0);
+                this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value = 0L;
                 this.dataGridView.CurrentCell.Value = "";
             }
         }
@@ -1587,7 +1582,7 @@ namespace 간편_장부
 
                     this.dataGridView[columnMargin, this.dataGridView.CurrentCell.RowIndex].Value = Convert.ToInt64(this.dataGridView[columnSalePrice, this.dataGridView.CurrentCell.RowIndex].Value) - 
                                                                                                                 Convert.ToInt64(this.dataGridView[columnSaleExpense, this.dataGridView.CurrentCell.RowIndex].Value);
-                    this.dataGridView.CurrentCell.Value = Convert.ToInt64(0);
+                    this.dataGridView.CurrentCell.Value = 0L;
                 }
             }
         }
@@ -1614,14 +1609,14 @@ namespace 간편_장부
                     // −33,000, so the total margin falls by 50,000.
                     this.dataGridViewTotal[columnMargin, 0].Value = Convert.ToInt64(this.dataGridViewTotal[columnMargin, 0].Value) - 
                                                                                 Convert.ToInt64(this.dataGridView[columnMargin, this.dataGridView.CurrentCell.RowIndex].Value) - 
-                                                                                Convert.ToInt64(Convert.ToInt64(0)) - 
+                                                                                0L - 
                                                                                 Convert.ToInt64(this.dataGridView[columnBuyPrice, this.dataGridView.CurrentCell.RowIndex].Value) - 
                                                                                 Convert.ToInt64(this.dataGridView[columnSaleExpense, this.dataGridView.CurrentCell.RowIndex].Value);
 
-                    this.dataGridView[columnMargin, this.dataGridView.CurrentCell.RowIndex].Value = Convert.ToInt64(0) - 
+                    this.dataGridView[columnMargin, this.dataGridView.CurrentCell.RowIndex].Value = 0L - 
                                                                                                                 Convert.ToInt64(this.dataGridView[columnBuyPrice, this.dataGridView.CurrentCell.RowIndex].Value) - 
                                                                                                                 Convert.ToInt64(this.dataGridView[columnSaleExpense, this.dataGridView.CurrentCell.RowIndex].Value);
-                    this.dataGridView.CurrentCell.Value = Convert.ToInt64(0);
+                    this.dataGridView.CurrentCell.Value = 0L;
                 }
             }
         }
@@ -1650,7 +1645,7 @@ namespace 간편_장부
 
                     this.dataGridView[columnMargin, this.dataGridView.CurrentCell.RowIndex].Value = Convert.ToInt64(this.dataGridView[columnSalePrice, this.dataGridView.CurrentCell.RowIndex].Value) - 
                                                                                                                 Convert.ToInt64(this.dataGridView[columnBuyPrice, this.dataGridView.CurrentCell.RowIndex].Value);
-                    this.dataGridView.CurrentCell.Value = Convert.ToInt64(0);
+                    this.dataGridView.CurrentCell.Value = 0L;
                 }
             }
         }
@@ -1744,8 +1739,7 @@ namespace 간편_장부
         private void showBuyerTextBox()
         {
             Mdb db = new Mdb();
-            DataTable selectQueryResult = new DataTable();
-            selectQueryResult = db.selectQuery("SELECT * FROM maeip WHERE ID = " + Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
+            DataTable selectQueryResult = db.selectQuery("SELECT * FROM maeip WHERE ID = " + Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
 
             this.textBoxBuyer.Text = selectQueryResult.Rows[0]["name"].ToString();
             this.textBoxBuyerPhone.Text = selectQueryResult.Rows[0]["tel"].ToString();
@@ -1757,8 +1751,7 @@ namespace 간편_장부
         private void showSellerTextBox()
         {
             Mdb db = new Mdb();
-            DataTable selectQueryResult = new DataTable();
-            selectQueryResult = db.selectQuery("SELECT * FROM maechul WHERE ID = " + Convert.ToInt64(this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
+            DataTable selectQueryResult = db.selectQuery("SELECT * FROM maechul WHERE ID = " + Convert.ToInt64(this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
 
             this.textBoxSeller.Text = selectQueryResult.Rows[0]["name"].ToString();
             this.textBoxSellerPhone.Text = selectQueryResult.Rows[0]["tel"].ToString();
@@ -1791,12 +1784,12 @@ namespace 간편_장부
         /// </summary>
         private void buttonModifyBuyer_Click(object sender, System.EventArgs e)
         {
-            FormInputCustomer FormInputCustomer = new FormInputCustomer("maeip", "매입처", Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
+            new FormInputCustomer("maeip", "매입처", Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
         }
 
         private void buttonModifySeller_Click(object sender, System.EventArgs e)
         {
-            FormInputCustomer FormInputCustomer = new FormInputCustomer("maechul", "매출처", Convert.ToInt64(this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
+            new FormInputCustomer("maechul", "매출처", Convert.ToInt64(this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
         }
 
 
@@ -1807,7 +1800,7 @@ namespace 간편_장부
         private void FormMain_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             e.Cancel = true;
-            FormExit FormExit = new FormExit(this);
+            new FormExit(this);
         }
 
 

@@ -87,9 +87,9 @@ namespace 간편_장부
                 }
                 else if (MessageBox.Show("등록되지 않은 " + this.formText + "입니다. " + textBoxName.Text + "을(를) 새로 등록하시겠습니까?", "알림창", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    FormInputCustomer FormInputCustomer = new FormInputCustomer(this.sqlTable, this.formText, textBoxName.Text);
+                    FormInputCustomer formInputCustomer = new FormInputCustomer(this.sqlTable, this.formText, textBoxName.Text);
 
-                    if (FormInputCustomer.updateCheck)
+                    if (formInputCustomer.updateCheck)
                     {
                         Mdb db = new Mdb();
                         long newID = db.validationQuery("SELECT MAX(ID) FROM " + this.sqlTable + " WHERE name = ?", textBoxName.Text);
@@ -127,7 +127,7 @@ namespace 간편_장부
         // 신규 : 거래처를 연속으로 등록한 뒤 목록을 다시 읽는다
         private void buttonNew_Click(object sender, EventArgs e)
         {
-            FormInputCustomer FormInputCustomer = new FormInputCustomer(this.sqlTable, this.formText);
+            new FormInputCustomer(this.sqlTable, this.formText);
             loadCustomerGridview();
             textBoxName.Select();
         }
