@@ -120,7 +120,7 @@ namespace 간편_장부
         private System.Windows.Forms.Button buttonGraph;
         private System.Windows.Forms.Label labelAddress;
         private System.Windows.Forms.Label labelBuyer;
-        private System.Windows.Forms.Button buttonSetPasswod;
+        private System.Windows.Forms.Button buttonSetPassword;
         private System.Windows.Forms.DataGridView dataGridViewTotal;
         private System.Windows.Forms.RadioButton radioButtonSale;
         private System.Windows.Forms.RadioButton radioButtonPurchase;
@@ -145,17 +145,17 @@ namespace 간편_장부
         private DataGridViewTextBoxColumn MainGridViewSellingPrice;
         private DataGridViewTextBoxColumn MainGridViewSellingExpense;
         private DataGridViewTextBoxColumn MainGridViewMargin;
-        private DataGridViewTextBoxColumn MainGridViewTotaltableID;
+        private DataGridViewTextBoxColumn MainGridViewTotalTableID;
         private DataGridViewTextBoxColumn MainGridViewBuyerTableID;
-        private DataGridViewTextBoxColumn MainGridViewSellerTable;
+        private DataGridViewTextBoxColumn MainGridViewSellerTableID;
         private DataGridViewTextBoxColumn MainGridViewProductTableID;
-        private DataGridViewTextBoxColumn Column2;
-        private DataGridViewTextBoxColumn Column3;
-        private DataGridViewTextBoxColumn Column4;
-        private DataGridViewTextBoxColumn Column5;
+        private DataGridViewTextBoxColumn totalPurchaseDate;
+        private DataGridViewTextBoxColumn totalGroup;
+        private DataGridViewTextBoxColumn totalItem;
+        private DataGridViewTextBoxColumn totalBuyer;
         private DataGridViewTextBoxColumn totalPurchasingPrice;
-        private DataGridViewTextBoxColumn Column6;
-        private DataGridViewTextBoxColumn Column7;
+        private DataGridViewTextBoxColumn totalSaleDate;
+        private DataGridViewTextBoxColumn totalSeller;
         private DataGridViewTextBoxColumn totalSellingPrice;
         private DataGridViewTextBoxColumn totalSellingExpense;
         private DataGridViewTextBoxColumn totalMargin;
@@ -409,7 +409,7 @@ namespace 간편_장부
 
 
         #region 상단 버튼 이벤트
-        private void buttonSetPasswod_Click(object sender, System.EventArgs e)
+        private void buttonSetPassword_Click(object sender, System.EventArgs e)
         {
             new FormPassword(this);
         }
@@ -1061,8 +1061,8 @@ namespace 간편_장부
         private void SellerTableCheck()
         {
             Mdb db = new Mdb();
-            long temp = db.validationQuery("SELECT COUNT(*) FROM maechul WHERE name = '" + this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value + "'");
-            if (temp > 0)
+            long sellerCount = db.validationQuery("SELECT COUNT(*) FROM maechul WHERE name = '" + this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value + "'");
+            if (sellerCount > 0)
             {
                 DataTable selectQueryResult = db.selectQuery("SELECT ID FROM maechul WHERE name = '" + this.dataGridView[columnSeller, this.dataGridView.CurrentCell.RowIndex].Value + "'");
                 if (Convert.ToInt64(selectQueryResult.Rows[0][0].ToString()) > 0)
@@ -1703,10 +1703,10 @@ namespace 간편_장부
             }
 
             Mdb db = new Mdb();
-            long tempCheck = db.validationQuery("SELECT COUNT(*) FROM maeip WHERE ID = " + Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
-            long data = Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value);
+            long customerCount = db.validationQuery("SELECT COUNT(*) FROM maeip WHERE ID = " + Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
+            long customerID = Convert.ToInt64(this.dataGridView[columnBuyerTableID, this.dataGridView.CurrentCell.RowIndex].Value);
 
-            if (tempCheck > 0 && data > 0)
+            if (customerCount > 0 && customerID > 0)
             {
                 this.buttonModifyBuyer.Enabled = true;
                 this.showBuyerTextBox();
@@ -1717,10 +1717,10 @@ namespace 간편_장부
                 this.initBuyerTextBox();
             }
 
-            tempCheck = db.validationQuery("SELECT COUNT(*) FROM maechul WHERE ID = " + Convert.ToInt64(this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
-            data = Convert.ToInt64(this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value);
+            customerCount = db.validationQuery("SELECT COUNT(*) FROM maechul WHERE ID = " + Convert.ToInt64(this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value));
+            customerID = Convert.ToInt64(this.dataGridView[columnSellerTableID, this.dataGridView.CurrentCell.RowIndex].Value);
 
-            if (tempCheck > 0 && data > 0)
+            if (customerCount > 0 && customerID > 0)
             {
                 this.buttonModifySeller.Enabled = true;
                 this.showSellerTextBox();
@@ -1887,15 +1887,15 @@ namespace 간편_장부
             this.buttonGraph = new System.Windows.Forms.Button();
             this.labelAddress = new System.Windows.Forms.Label();
             this.labelBuyer = new System.Windows.Forms.Label();
-            this.buttonSetPasswod = new System.Windows.Forms.Button();
+            this.buttonSetPassword = new System.Windows.Forms.Button();
             this.dataGridViewTotal = new System.Windows.Forms.DataGridView();
-            this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.totalPurchaseDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.totalGroup = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.totalItem = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.totalBuyer = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.totalPurchasingPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.totalSaleDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.totalSeller = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.totalSellingPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.totalSellingExpense = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.totalMargin = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1921,9 +1921,9 @@ namespace 간편_장부
             this.MainGridViewSellingPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.MainGridViewSellingExpense = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.MainGridViewMargin = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.MainGridViewTotaltableID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.MainGridViewTotalTableID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.MainGridViewBuyerTableID = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.MainGridViewSellerTable = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.MainGridViewSellerTableID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.MainGridViewProductTableID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel4 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewTotal)).BeginInit();
@@ -2315,15 +2315,15 @@ namespace 간편_장부
             this.labelBuyer.Text = "상         호";
             this.labelBuyer.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // buttonSetPasswod
+            // buttonSetPassword
             // 
-            this.buttonSetPasswod.Location = new System.Drawing.Point(833, 3);
-            this.buttonSetPasswod.Name = "buttonSetPasswod";
-            this.buttonSetPasswod.Size = new System.Drawing.Size(108, 39);
-            this.buttonSetPasswod.TabIndex = 0;
-            this.buttonSetPasswod.Text = "암호 설정 (&W)";
-            this.buttonSetPasswod.UseVisualStyleBackColor = true;
-            this.buttonSetPasswod.Click += new System.EventHandler(this.buttonSetPasswod_Click);
+            this.buttonSetPassword.Location = new System.Drawing.Point(833, 3);
+            this.buttonSetPassword.Name = "buttonSetPassword";
+            this.buttonSetPassword.Size = new System.Drawing.Size(108, 39);
+            this.buttonSetPassword.TabIndex = 0;
+            this.buttonSetPassword.Text = "암호 설정 (&W)";
+            this.buttonSetPassword.UseVisualStyleBackColor = true;
+            this.buttonSetPassword.Click += new System.EventHandler(this.buttonSetPassword_Click);
             // 
             // dataGridViewTotal
             // 
@@ -2343,13 +2343,13 @@ namespace 간편_장부
             this.dataGridViewTotal.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dataGridViewTotal.ColumnHeadersVisible = false;
             this.dataGridViewTotal.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.Column2,
-            this.Column3,
-            this.Column4,
-            this.Column5,
+            this.totalPurchaseDate,
+            this.totalGroup,
+            this.totalItem,
+            this.totalBuyer,
             this.totalPurchasingPrice,
-            this.Column6,
-            this.Column7,
+            this.totalSaleDate,
+            this.totalSeller,
             this.totalSellingPrice,
             this.totalSellingExpense,
             this.totalMargin});
@@ -2385,37 +2385,37 @@ namespace 간편_장부
             this.dataGridViewTotal.Size = new System.Drawing.Size(1181, 25);
             this.dataGridViewTotal.TabIndex = 100;
             // 
-            // Column2
+            // totalPurchaseDate
             // 
-            this.Column2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.totalPurchaseDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("굴림", 9.75F);
             dataGridViewCellStyle4.ForeColor = System.Drawing.Color.Black;
-            this.Column2.DefaultCellStyle = dataGridViewCellStyle4;
-            this.Column2.HeaderText = "매입일자";
-            this.Column2.Name = "Column2";
-            this.Column2.ReadOnly = true;
+            this.totalPurchaseDate.DefaultCellStyle = dataGridViewCellStyle4;
+            this.totalPurchaseDate.HeaderText = "매입일자";
+            this.totalPurchaseDate.Name = "totalPurchaseDate";
+            this.totalPurchaseDate.ReadOnly = true;
             // 
-            // Column3
+            // totalGroup
             // 
-            this.Column3.HeaderText = "그룹명";
-            this.Column3.Name = "Column3";
-            this.Column3.ReadOnly = true;
-            this.Column3.Width = 60;
+            this.totalGroup.HeaderText = "그룹명";
+            this.totalGroup.Name = "totalGroup";
+            this.totalGroup.ReadOnly = true;
+            this.totalGroup.Width = 60;
             // 
-            // Column4
+            // totalItem
             // 
-            this.Column4.HeaderText = "품목명";
-            this.Column4.Name = "Column4";
-            this.Column4.ReadOnly = true;
-            this.Column4.Width = 200;
+            this.totalItem.HeaderText = "품목명";
+            this.totalItem.Name = "totalItem";
+            this.totalItem.ReadOnly = true;
+            this.totalItem.Width = 200;
             // 
-            // Column5
+            // totalBuyer
             // 
-            this.Column5.HeaderText = "매입처명";
-            this.Column5.Name = "Column5";
-            this.Column5.ReadOnly = true;
-            this.Column5.Width = 120;
+            this.totalBuyer.HeaderText = "매입처명";
+            this.totalBuyer.Name = "totalBuyer";
+            this.totalBuyer.ReadOnly = true;
+            this.totalBuyer.Width = 120;
             // 
             // totalPurchasingPrice
             // 
@@ -2428,19 +2428,19 @@ namespace 간편_장부
             this.totalPurchasingPrice.Name = "totalPurchasingPrice";
             this.totalPurchasingPrice.ReadOnly = true;
             // 
-            // Column6
+            // totalSaleDate
             // 
-            this.Column6.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.Column6.HeaderText = "판매일자";
-            this.Column6.Name = "Column6";
-            this.Column6.ReadOnly = true;
+            this.totalSaleDate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.totalSaleDate.HeaderText = "판매일자";
+            this.totalSaleDate.Name = "totalSaleDate";
+            this.totalSaleDate.ReadOnly = true;
             // 
-            // Column7
+            // totalSeller
             // 
-            this.Column7.HeaderText = "판매처명";
-            this.Column7.Name = "Column7";
-            this.Column7.ReadOnly = true;
-            this.Column7.Width = 120;
+            this.totalSeller.HeaderText = "판매처명";
+            this.totalSeller.Name = "totalSeller";
+            this.totalSeller.ReadOnly = true;
+            this.totalSeller.Width = 120;
             // 
             // totalSellingPrice
             // 
@@ -2577,7 +2577,7 @@ namespace 간편_장부
             this.panel1.Controls.Add(this.pictureBox1);
             this.panel1.Controls.Add(this.buttonExit);
             this.panel1.Controls.Add(this.buttonGraph);
-            this.panel1.Controls.Add(this.buttonSetPasswod);
+            this.panel1.Controls.Add(this.buttonSetPassword);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
@@ -2654,9 +2654,9 @@ namespace 간편_장부
             this.MainGridViewSellingPrice,
             this.MainGridViewSellingExpense,
             this.MainGridViewMargin,
-            this.MainGridViewTotaltableID,
+            this.MainGridViewTotalTableID,
             this.MainGridViewBuyerTableID,
-            this.MainGridViewSellerTable,
+            this.MainGridViewSellerTableID,
             this.MainGridViewProductTableID});
             dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle11.BackColor = System.Drawing.SystemColors.Window;
@@ -2805,12 +2805,12 @@ namespace 간편_장부
             this.MainGridViewMargin.Name = "MainGridViewMargin";
             this.MainGridViewMargin.ReadOnly = true;
             // 
-            // MainGridViewTotaltableID
+            // MainGridViewTotalTableID
             // 
-            this.MainGridViewTotaltableID.HeaderText = "토탈테이블아이디";
-            this.MainGridViewTotaltableID.Name = "MainGridViewTotaltableID";
-            this.MainGridViewTotaltableID.ReadOnly = true;
-            this.MainGridViewTotaltableID.Visible = false;
+            this.MainGridViewTotalTableID.HeaderText = "토탈테이블아이디";
+            this.MainGridViewTotalTableID.Name = "MainGridViewTotalTableID";
+            this.MainGridViewTotalTableID.ReadOnly = true;
+            this.MainGridViewTotalTableID.Visible = false;
             // 
             // MainGridViewBuyerTableID
             // 
@@ -2819,12 +2819,12 @@ namespace 간편_장부
             this.MainGridViewBuyerTableID.ReadOnly = true;
             this.MainGridViewBuyerTableID.Visible = false;
             // 
-            // MainGridViewSellerTable
+            // MainGridViewSellerTableID
             // 
-            this.MainGridViewSellerTable.HeaderText = "매출처테이블아이디";
-            this.MainGridViewSellerTable.Name = "MainGridViewSellerTable";
-            this.MainGridViewSellerTable.ReadOnly = true;
-            this.MainGridViewSellerTable.Visible = false;
+            this.MainGridViewSellerTableID.HeaderText = "매출처테이블아이디";
+            this.MainGridViewSellerTableID.Name = "MainGridViewSellerTableID";
+            this.MainGridViewSellerTableID.ReadOnly = true;
+            this.MainGridViewSellerTableID.Visible = false;
             // 
             // MainGridViewProductTableID
             // 

@@ -37,7 +37,7 @@ namespace Tests
         static void setAutoLogin(Ui ui, string checkBox)
         {
             ui.When<FormSearchGroup>(group => group.Close())
-              .When<FormMain>(main => Ui.Find<Button>(main, "buttonSetPasswod").PerformClick())
+              .When<FormMain>(main => Ui.Find<Button>(main, "buttonSetPassword").PerformClick())
               .When<FormPassword>(form => Ui.Click(Ui.Find<CheckBox>(form, checkBox))).Answer("OK")
               .When<FormPassword>(form => form.Close())
               .CloseMain();

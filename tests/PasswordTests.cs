@@ -24,7 +24,7 @@ namespace Tests
               .When<FormMain>(form =>
               {
                   main = form;
-                  Ui.Find<Button>(form, "buttonSetPasswod").PerformClick();
+                  Ui.Find<Button>(form, "buttonSetPassword").PerformClick();
               })
               .When<FormPassword>(form => Ui.Click(Ui.Find<CheckBox>(form, "checkBoxAutoLogin"))).Answer("OK");
             foreach (string[] refused in new[] {
