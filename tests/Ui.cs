@@ -51,6 +51,12 @@ namespace Tests
         {
             Settings.Default.Reset();
             Settings.Default["connectionString"] = Settings.Default.connectionString.Replace("Database=PanDB;", "Database=PanDB_test;");
+            // Mono's Reset saves only the values already read in this process, so the user settings
+            // that an earlier run saved come back with the reload: they are cleared here.
+            Settings.Default.autoLogin = false;
+            Settings.Default.autoID = false;
+            Settings.Default.ID = "";
+            Settings.Default.password = "";
             Mdb db = new Mdb();
             foreach (string table in new[] { "total", "group_name", "maeip", "maechul", "`user`" })
             {
